@@ -25,7 +25,7 @@ namespace BELRORIA {
             for (var i = 0; i < 255; i++) {
                 // FindController advances i through its ref argument; running out of controllers
                 // ends the search with an exception.
-                if (!Ftdi.FindController(ref i, ControllerType.Ls_Ftdi, ref desc, ref serialNum)) throw new HardwareException("Could find not demo board");
+                if (!Ftdi.FindController(ref i, ControllerType.Ls_Ftdi, ref desc, ref serialNum)) throw new HardwareException("Could not find demo board");
                 desc = Ftdi.GetDemoBoardID(serialNum);
                 foreach (var part in parts.Keys) {
                     // Matches on prefix, so a board ID that starts with a listed part number

@@ -1,0 +1,7 @@
+using LibUFT;
+
+namespace BELRORIA {
+    class Belroria {
+        public static IDevice Get(Ftdi ftdi) => new BoardDevice(ftdi, "BELRORIA");
+    }
+}

@@ -1,0 +1,7 @@
+using LibUFT;
+
+namespace BELRORIA {
+    class Obderen2641 {
+        public static IDevice Get(Ftdi ftdi) => new BoardDevice(ftdi, "OBDEREN2641");
+    }
+}
