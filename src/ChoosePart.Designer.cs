@@ -16,7 +16,7 @@ namespace BELRORIA
         private void InitializeComponent()
         {
             this.comboBox1 = new System.Windows.Forms.ComboBox();
-            this.partCombo = new System.Windows.Forms.Label();
+            this.partLabel = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // comboBox1
@@ -38,21 +38,21 @@ namespace BELRORIA
             this.comboBox1.TabIndex = 0;
             this.comboBox1.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
             // 
-            // partCombo
+            // partLabel
             // 
-            this.partCombo.AutoSize = true;
-            this.partCombo.Location = new System.Drawing.Point(12, 9);
-            this.partCombo.Name = "partCombo";
-            this.partCombo.Size = new System.Drawing.Size(65, 13);
-            this.partCombo.TabIndex = 1;
-            this.partCombo.Text = "Choose Part";
+            this.partLabel.AutoSize = true;
+            this.partLabel.Location = new System.Drawing.Point(12, 9);
+            this.partLabel.Name = "partLabel";
+            this.partLabel.Size = new System.Drawing.Size(65, 13);
+            this.partLabel.TabIndex = 1;
+            this.partLabel.Text = "Choose Part";
             // 
             // ChoosePart
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(210, 66);
-            this.Controls.Add(this.partCombo);
+            this.Controls.Add(this.partLabel);
             this.Controls.Add(this.comboBox1);
             this.Name = "choosePart";
             this.Text = "choosePart";
@@ -62,6 +62,6 @@ namespace BELRORIA
         }
 
         private System.Windows.Forms.ComboBox comboBox1;
-        private System.Windows.Forms.Label partCombo;
+        private System.Windows.Forms.Label partLabel;
     }
 }
